@@ -1,0 +1,12 @@
+using UnityEngine;
+using System;
+
+public class GameController : MonoBehaviour
+{
+    public static event Action OnScoreAquired;
+
+    public void AquireScore()
+    {
+        OnScoreAquired?.Invoke();
+    }
+}
